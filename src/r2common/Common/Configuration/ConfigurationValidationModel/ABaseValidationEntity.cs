@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Velneto.RISr2.Common.util;
 
 namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
 {

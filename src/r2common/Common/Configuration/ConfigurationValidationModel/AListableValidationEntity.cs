@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Velneto.RISr2.Common.util;
 
 namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
 {
