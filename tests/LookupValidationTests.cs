@@ -1,0 +1,54 @@
+using System;
+using Velneto.RISr2.Configuration.ConfigurationValidationModel;
+using Velneto.RISr2.Configuration.ConfigurationValidationModel.Factory;
+using Velneto.RISr2.Datastore;
+using Xunit;
+
+namespace Velneto.RISr2.Configuration.Tests
+{
+    public class LookupValidationTests
+    {
+        public LookupValidationTests()
+        {
+            // The application loads the data store before it reads its configuration.
+            RISDataStore.getInstance();
+        }
+
+        private static ABaseValidationEntity Lookup(string sDatasetName, string sDataTableName, string sColumnName)
+        {
+            return ConfigValidationFactory.GetValidation(typeof(LookupValidation).FullName,
+                "<LookupValidation><DatasetName>" + sDatasetName + "</DatasetName><DataTableName>" + sDataTableName + "</DataTableName>" +
+                "<ColumnName>" + sColumnName + "</ColumnName><ExceptionalValues><string>NONE</string></ExceptionalValues></LookupValidation>");
+        }
+
+        [Fact]
+        public void KeyColumnValueMustBeInTheLookupTable()
+        {
+            ABaseValidationEntity validation = Lookup("r2a_CertificateSetting", "StationCertificate", "StationId");
+
+            Assert.True(validation.Validate("MR01", out Exception ex));
+            Assert.True(validation.Validate("NONE", out ex));
+            Assert.False(validation.Validate("XA01", out ex));
+            Assert.IsType<LookupValidationException>(ex);
+        }
+
+        [Fact]
+        public void OtherColumnValueIsFoundByScanningTheRows()
+        {
+            ABaseValidationEntity validation = Lookup("r2a_CertificateSetting", "StationCertificate", "CertificateName");
+
+            Assert.True(validation.Validate("CN=ct01.ris.example", out Exception ex));
+            Assert.False(validation.Validate("CT01", out ex));
+            Assert.IsType<LookupValidationException>(ex);
+        }
+
+        [Fact]
+        public void MissingDatasetTableOrColumnIsASchemaError()
+        {
+            Assert.Contains("DataSet 'r2a_Missing' does not exist.",
+                Assert.Throws<ConfigurationSchemaValidationException>(() => Lookup("r2a_Missing", "StationCertificate", "StationId")).Message);
+            Assert.Throws<ConfigurationSchemaValidationException>(() => Lookup("r2a_CertificateSetting", "Station", "StationId"));
+            Assert.Throws<ConfigurationSchemaValidationException>(() => Lookup("r2a_CertificateSetting", "StationCertificate", "Station"));
+        }
+    }
+}
