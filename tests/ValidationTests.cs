@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using Velneto.RISr2.Configuration.ConfigurationValidationModel;
 using Velneto.RISr2.Configuration.ConfigurationValidationModel.Factory;
 using Xunit;
@@ -29,6 +31,7 @@ namespace Velneto.RISr2.Configuration.Tests
             Assert.False(IsValid("StringValidation", sAttributes, "ABCDE"));
             Assert.False(IsValid("StringValidation", sAttributes, "abc"));
             Assert.True(IsValid("StringValidation", sAttributes, "none"));
+            Assert.True(new StringValidation { MaxLength = 4 }.Validate("ABC", out ex));
         }
 
         [Fact]
@@ -84,6 +87,22 @@ namespace Velneto.RISr2.Configuration.Tests
             Assert.IsType<DateValidationException>(ex);
             Assert.False(IsValid("DateValidation", sAttributes, "31/12/1999"));
             Assert.False(IsValid("DateValidation", sAttributes, "01/01/2031"));
+        }
+
+        [Fact]
+        public void DateTakesTheSystemFormatByDefaultAndReadsTheRangeLikeTheValue()
+        {
+            CultureInfo eCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.True(IsValid("DateValidation", "", "02.01.2020 03:04:05"));
+                Assert.True(IsValid("DateValidation", "<DateValidation><Format>dd MMM yyyy</Format><MinVal>01 Mar 2000</MinVal></DateValidation>", "01 Mar 2020"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = eCulture;
+            }
         }
 
         [Fact]

@@ -13,6 +13,14 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
     public class DateValidation : PredefinedValuesValidation
     {
         /// <summary>
+        /// Constructor that sets the format of the system by default.
+        /// </summary>
+        public DateValidation()
+        {
+            Format = null;
+        }
+
+        /// <summary>
         /// minimum date to serialize by the XML serializer.
         /// </summary>
         [XmlElement("MinVal")]
@@ -36,7 +44,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
                 {
                     if (!String.IsNullOrEmpty(MinValString))
                     {
-                        return DateTime.ParseExact(MinValString, Format, null);
+                        return DateTime.ParseExact(MinValString, Format, CultureInfo.InvariantCulture);
                     }
                     else
                     {
@@ -64,7 +72,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
                 {
                     if (!String.IsNullOrEmpty(MaxValString))
                     {
-                        return DateTime.ParseExact(MaxValString, Format, null);
+                        return DateTime.ParseExact(MaxValString, Format, CultureInfo.InvariantCulture);
                     }
                     else
                     {

@@ -13,7 +13,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         /// <summary>
         /// The predefined values to parse from the schema.
         /// </summary>
-        public List<string> PredefinedValues { get; set; }
+        public List<string> PredefinedValues { get; set; } = new List<string>();
 
         /// <summary>
         /// Validates a given string against the definition in instantiated validation.

@@ -43,7 +43,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
             }
             catch (Exception ex)
             {
-                if (ex is InvalidEnumArgumentException ||
+                if (ex is InvalidEnumArgumentException || ex is FormatException ||
                     ex is ArgumentException)
                 {
                     exValidationException = GetException("The value '" + stringToValidate + "' cannot be used for a keyboard shortcut combination.");
