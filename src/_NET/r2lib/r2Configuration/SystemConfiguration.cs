@@ -1132,7 +1132,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public string LdapGroupToUserMapping
         {
-            get { return getString("LdapGroupToUserMapping", (string)null); }
+            get { return getString("LdapGroupToUserMapping", null); }
         }
 
         /// <summary>
@@ -1582,7 +1582,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal CancelOrderCommentType
         {
-            get { return (decimal)getInt("CancelOrderCommentType", 1021); }
+            get { return getInt("CancelOrderCommentType", 1021); }
         }
 
         /// <summary>
@@ -1628,7 +1628,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal NewPatientIDAssigningAuthorityKey
         {
-            get { return (decimal)getInt("NewPatientIDAssigningAuthorityKey"); }
+            get { return getInt("NewPatientIDAssigningAuthorityKey"); }
         }
         /// <summary>
         /// The HTTP Accept setting when connecting to the repository for an IHE-RetrieveDocument request
@@ -2045,7 +2045,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal DefaultDocumentKeyforDiagnosticReports
         {
-            get { return (decimal)getInt("DefaultDocumentKeyforDiagnosticReports"); }
+            get { return getInt("DefaultDocumentKeyforDiagnosticReports"); }
         }
         /// <summary>
         /// The default template array.
@@ -2063,28 +2063,28 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal DocumentContentLayLetter
         {
-            get { return (decimal)getInt("DocumentContentLayLetter"); }
+            get { return getInt("DocumentContentLayLetter"); }
         }
         /// <summary>
         /// The document content PK value for DOCUMENT_CONTENTS_LOOKUP of INTERPRETATION_LAY_LETTER
         /// </summary>
         public decimal DocumentContentInterpretationLayLetter
         {
-            get { return (decimal)getInt("DocumentContentInterpretationLayLetter"); }
+            get { return getInt("DocumentContentInterpretationLayLetter"); }
         }
         /// <summary>
         /// The template doc content ID in DOCUMENT_CONTENTS_LOOKUP table which corresponds to "LAY_LETTER" status for lay letters.
         /// </summary>
         public decimal DocumentTemplateForLayLetters
         {
-            get { return (decimal)getInt("DocumentTemplateForLayLetters"); }
+            get { return getInt("DocumentTemplateForLayLetters"); }
         }
         /// <summary>
         /// The template doc content ID in DOCUMENT_CONTENTS_LOOKUP table which corresponds to "INTERPRETATION_LAY_LETTER" status for lay letters.
         /// </summary>
         public decimal DocumentTemplateForInterpretationLayLetters
         {
-            get { return (decimal)getInt("DocumentTemplateForInterpretationLayLetters"); }
+            get { return getInt("DocumentTemplateForInterpretationLayLetters"); }
 
         }
         /// <summary>
@@ -3114,7 +3114,7 @@ namespace Velneto.RISr2.Configuration
         }
         public string FaxFinalStatuses
         {
-            get { return (string)getString("FaxFinalStatuses"); }
+            get { return getString("FaxFinalStatuses"); }
         }
         public int FaxDeliveryMethodKey
         {
@@ -3135,25 +3135,25 @@ namespace Velneto.RISr2.Configuration
 
         public string FaxNumberMask
         {
-            get { return (string)getString("FaxNumberMask"); }
+            get { return getString("FaxNumberMask"); }
         }
         public string FaxNumberSearchPanelName
         {
-            get { return (string)getString("FaxNumberSearchPanelName"); }
+            get { return getString("FaxNumberSearchPanelName"); }
         }
 
         public string PrinterSearchPanelName
         {
-            get { return (string)getString("PrinterSearchPanelName"); }
+            get { return getString("PrinterSearchPanelName"); }
         }
 
         public string CtrlName
         {
-            get { return (string)getString("CtrlName"); }
+            get { return getString("CtrlName"); }
         }
         public string EmailAddressSearchPanelName
         {
-            get { return (string)getString("EmailAddressSearchPanelName"); }
+            get { return getString("EmailAddressSearchPanelName"); }
         }
 
         /// <summary>
@@ -3220,7 +3220,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal DefaultSystemLanguageKey
         {
-            get { return (decimal)getInt("DefaultSystemLanguageKey"); }
+            get { return getInt("DefaultSystemLanguageKey"); }
         }
         /// <summary>
         /// This switch is used to indicate whether preliminary reports are automatically send to referring
@@ -3237,7 +3237,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal PeerReviewRequiredStatusKey
         {
-            get { return (decimal)getInt("PeerReviewRequiredStatusKey"); }
+            get { return getInt("PeerReviewRequiredStatusKey"); }
         }
         /// <summary>
         /// This status value that determines when a study will require peer review.
@@ -3332,7 +3332,7 @@ namespace Velneto.RISr2.Configuration
         /// <returns>This configuration determines the available percent modifier done to account for appointments hitting up against a threshold.</returns>
         public decimal StudyDurationPercentModifier
         {
-            get { return (decimal)getInt("StudyDurationPercentModifier"); }
+            get { return getInt("StudyDurationPercentModifier"); }
         }
 
         public bool FullStudyinValidColor
@@ -3476,7 +3476,7 @@ namespace Velneto.RISr2.Configuration
 
         public string MammoFilterSourceDW
         {
-            get { return (string)getString("MammoFilterSourceDW"); }
+            get { return getString("MammoFilterSourceDW"); }
         }
 
         public int MaxUploadLogSize
@@ -3494,7 +3494,7 @@ namespace Velneto.RISr2.Configuration
 
         public decimal DefaultLookupLevel
         {
-            get { return (decimal)getInt("DefaultLookupLevel", 100); }
+            get { return getInt("DefaultLookupLevel", 100); }
         }
 
         public bool RecreateOrderOnProcedureCodeChange
@@ -3698,7 +3698,7 @@ namespace Velneto.RISr2.Configuration
             get
             {
                 decimal maxVisits;
-                maxVisits = (decimal)0;
+                maxVisits = 0;
                 try
                 {
                     string temp = getString("InsurerListMaxVisits", "10");    //default is 10 visits
@@ -4035,7 +4035,7 @@ namespace Velneto.RISr2.Configuration
                 foreach (string key in keyStringList)
                 {
                     decimal value;
-                    value = (decimal)0;
+                    value = 0;
                     //if the number conversion fails - just skip the key
                     if (decimal.TryParse(key, out value))
                     {
@@ -4063,7 +4063,7 @@ namespace Velneto.RISr2.Configuration
                 foreach (string key in keyStringList)
                 {
                     decimal value;
-                    value = (decimal)0;
+                    value = 0;
                     //if the number conversion fails - just skip the key
                     if (decimal.TryParse(key, out value))
                     {
@@ -4135,7 +4135,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal PP_CancellationStatusKey
         {
-            get { return (decimal)getInt("PP_CancellationStatus"); }
+            get { return getInt("PP_CancellationStatus"); }
         }
 
         /// <summary>
@@ -4143,7 +4143,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal PP_SchedulingScheme
         {
-            get { return (decimal)getInt("PP_SchedulingScheme"); }
+            get { return getInt("PP_SchedulingScheme"); }
         }
 
         /// <summary>
@@ -4236,7 +4236,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal DiagnoseSpeechMagicSessionTypeKey
         {
-            get { return (decimal)getInt("DiagnoseSpeechMagicSessionTypeKey", 30); }
+            get { return getInt("DiagnoseSpeechMagicSessionTypeKey", 30); }
         }
 
         /// <summary>
@@ -4427,21 +4427,21 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal LateralityBiLateralKey
         {
-            get { return (decimal)getInt("LateralityBiLateralKey"); }
+            get { return getInt("LateralityBiLateralKey"); }
         }
         /// <summary>
         /// Configured PK value of Laterality Lookup "Left"
         /// </summary>
         public decimal LateralityLeftKey
         {
-            get { return (decimal)getInt("LateralityLeftKey"); }
+            get { return getInt("LateralityLeftKey"); }
         }
         /// <summary>
         /// Configured PK value of Laterality Lookup "Right"
         /// </summary>
         public decimal LateralityRightKey
         {
-            get { return (decimal)getInt("LateralityRightKey"); }
+            get { return getInt("LateralityRightKey"); }
         }
 
         public bool PrintLettersFormSelectAllLettersDefault
@@ -4463,7 +4463,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal MinimumBiradsSeverityForCopyPriorFindings
         {
-            get { return (decimal)getInt("MinimumBiradsSeverityForCopyPriorFindings"); }
+            get { return getInt("MinimumBiradsSeverityForCopyPriorFindings"); }
         }
 
         /// <summary>
@@ -4488,7 +4488,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal NRRStatusKey
         {
-            get { return (decimal)getInt("NRRStatusKey"); }
+            get { return getInt("NRRStatusKey"); }
         }
         //viewRIS-635
         /// <summary>
@@ -4630,7 +4630,7 @@ namespace Velneto.RISr2.Configuration
         {
             get
             {
-                return (decimal)(getInt("LetterStreamActiveStatusKey"));
+                return getInt("LetterStreamActiveStatusKey");
             }
         }
 
@@ -4641,7 +4641,7 @@ namespace Velneto.RISr2.Configuration
         {
             get
             {
-                return (decimal)(getInt("LetterStreamClosedStatusKey"));
+                return getInt("LetterStreamClosedStatusKey");
             }
         }
 
@@ -4652,7 +4652,7 @@ namespace Velneto.RISr2.Configuration
         {
             get
             {
-                return (decimal)(getInt("LetterStreamAbortedStatusKey"));
+                return getInt("LetterStreamAbortedStatusKey");
             }
         }
 
@@ -4663,7 +4663,7 @@ namespace Velneto.RISr2.Configuration
         {
             get
             {
-                return (decimal)getInt("PatientPictureBoxThreadWaitTime", 2000);
+                return getInt("PatientPictureBoxThreadWaitTime", 2000);
             }
         }
 
@@ -4684,7 +4684,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal DocumentTemplateForLetterStream
         {
-            get { return (decimal)getInt("DocumentTemplateForLetterStream"); }
+            get { return getInt("DocumentTemplateForLetterStream"); }
         }
 
         /// <summary>
@@ -4692,7 +4692,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal DocumentContentForLetterStream
         {
-            get { return (decimal)getInt("DocumentContentForLetterStream"); }
+            get { return getInt("DocumentContentForLetterStream"); }
         }
 
         /// <summary>
@@ -5236,12 +5236,12 @@ namespace Velneto.RISr2.Configuration
 
         public string ResourceAvailabilityViewerStudyPnl
         {
-            get { return (string)getString("ResourceAvailabilityViewerStudyPnl"); }
+            get { return getString("ResourceAvailabilityViewerStudyPnl"); }
         }
 
         public string ResourceAvailabilityViewerResourcePnl
         {
-            get { return (string)getString("ResourceAvailabilityViewerResourcePnl"); }
+            get { return getString("ResourceAvailabilityViewerResourcePnl"); }
         }
         /// <summary>
         /// Duration in seconds between dashboard refresh call
@@ -5881,7 +5881,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal DocumentTypeCRNLetter
         {
-            get { return (decimal)getInt("DocumentTypeCRNLetter"); }
+            get { return getInt("DocumentTypeCRNLetter"); }
         }
         
         /// <summary>
@@ -5889,7 +5889,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal DocumentTypeCRNSmsLetter
         {
-            get { return (decimal)getInt("DocumentTypeCRNSmsLetter"); }
+            get { return getInt("DocumentTypeCRNSmsLetter"); }
         }
         
         /// <summary>
@@ -5934,7 +5934,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal DocumentTemplateForCRNLetters
         {
-            get { return (decimal)getInt("DocumentTemplateForCRNLetters"); }
+            get { return getInt("DocumentTemplateForCRNLetters"); }
         }
 
         /// <summary>
@@ -5942,7 +5942,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal DocumentContentCRNLetter
         {
-            get { return (decimal)getInt("DocumentContentCRNLetter"); }
+            get { return getInt("DocumentContentCRNLetter"); }
         }
 
         /// <summary>
@@ -5960,7 +5960,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal DistributeCRNToCRNManagementTeamDocumentType
         {
-            get { return (decimal)getInt("DistributeCRNToCRNManagementTeamDocumentType"); }
+            get { return getInt("DistributeCRNToCRNManagementTeamDocumentType"); }
         }
 
         //Editviewris-12595
@@ -5969,7 +5969,7 @@ namespace Velneto.RISr2.Configuration
         /// </summary>
         public decimal ICDSearchDefaultCodingSchemeKey
         {
-            get { return (decimal)getInt("ICDSearchDefaultCodingSchemeKey", -1); }
+            get { return getInt("ICDSearchDefaultCodingSchemeKey", -1); }
         }
 
         /// <summary>
@@ -6339,12 +6339,12 @@ namespace Velneto.RISr2.Configuration
 
         public string SMHighLevelSyncServerSSLPort
         {
-            get { return (string)getString("SMHighLevelSyncServerSSLPort", "8086"); }
+            get { return getString("SMHighLevelSyncServerSSLPort", "8086"); }
         }
 
         public string SMHighLevelSyncServerPort
         {
-            get { return (string)getString("SMHighLevelSyncServerPort", "8087"); }
+            get { return getString("SMHighLevelSyncServerPort", "8087"); }
         }
 
         #region Chat settings
