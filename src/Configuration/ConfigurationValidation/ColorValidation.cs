@@ -32,7 +32,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
 
             try
             {
-                var color = System.Drawing.Color.FromArgb(r, g, b);
+                System.Drawing.Color.FromArgb(r, g, b);
             }
             catch(ArgumentException ex)
             {

@@ -16,8 +16,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         {
             exValidationException = null;
             System.Net.IPAddress ip;
-            var result = IPAddress.TryParse(valueToValidate, out ip);
-            if (!result)
+            if (!IPAddress.TryParse(valueToValidate, out ip))
             {
                 exValidationException = GetException("Incorrect IP format.");
                 return false;

@@ -4725,8 +4725,7 @@ namespace Velneto.RISr2.Configuration
         {
             get
             {
-                string displayName = getString("ModalityDisplayNameForWalkIn", "Default");
-                return displayName;
+                return getString("ModalityDisplayNameForWalkIn", "Default");
             }
         }
 
@@ -4801,8 +4800,7 @@ namespace Velneto.RISr2.Configuration
             {
                 try
                 {
-                    var global = getString("EventRegenerationReportDefaultEvent");
-                    return global;
+                    return getString("EventRegenerationReportDefaultEvent");
                 }
                 catch
                 {
@@ -4821,8 +4819,7 @@ namespace Velneto.RISr2.Configuration
             {
                 try
                 {
-                    var global = getString("EventRegenerationReportDefaultTransaction");
-                    return global;
+                    return getString("EventRegenerationReportDefaultTransaction");
                 }
                 catch
                 {
@@ -4841,8 +4838,7 @@ namespace Velneto.RISr2.Configuration
             {
                 try
                 {
-                    var global = getString("EventRegenerationPPSDefaultEvent");
-                    return global;
+                    return getString("EventRegenerationPPSDefaultEvent");
                 }
                 catch
                 {
@@ -4861,8 +4857,7 @@ namespace Velneto.RISr2.Configuration
             {
                 try
                 {
-                    var global = getString("EventRegenerationPPSDefaultTransaction");
-                    return global;
+                    return getString("EventRegenerationPPSDefaultTransaction");
                 }
                 catch
                 {
@@ -4881,8 +4876,7 @@ namespace Velneto.RISr2.Configuration
             {
                 try
                 {
-                    var global = getString("EventRegenerationSPSDefaultEvent");
-                    return global;
+                    return getString("EventRegenerationSPSDefaultEvent");
                 }
                 catch
                 {
@@ -4901,8 +4895,7 @@ namespace Velneto.RISr2.Configuration
             {
                 try
                 {
-                    var global = getString("EventRegenerationSPSDefaultTransaction");
-                    return global;
+                    return getString("EventRegenerationSPSDefaultTransaction");
                 }
                 catch
                 {
@@ -4921,8 +4914,7 @@ namespace Velneto.RISr2.Configuration
             {
                 try
                 {
-                    var global = getString("EventRegenerationOrderDefaultEvent");
-                    return global;
+                    return getString("EventRegenerationOrderDefaultEvent");
                 }
                 catch                    
                 {
@@ -4941,8 +4933,7 @@ namespace Velneto.RISr2.Configuration
             {
                 try
                 {
-                    var global = getString("EventRegenerationOrderDefaultTransaction");
-                    return global;
+                    return getString("EventRegenerationOrderDefaultTransaction");
                 }
                 catch
                 {
@@ -5995,8 +5986,7 @@ namespace Velneto.RISr2.Configuration
         {
             get
             {
-                var value = getPassword("CrystalIdentity");
-                return value;
+                return getPassword("CrystalIdentity");
             }
         }
 
@@ -6809,8 +6799,7 @@ namespace Velneto.RISr2.Configuration
         {
             get
             {
-                var keysList = getList("SPSColumnsCausingReminderSendingUponScheduleChange");
-                return keysList;
+                return getList("SPSColumnsCausingReminderSendingUponScheduleChange");
             }
         }
         public List<string> BaseReminderMinutesBefore
@@ -6818,8 +6807,7 @@ namespace Velneto.RISr2.Configuration
             get
             {
               //getting the list of reminder_base _interval_pkeys (comma separated values)
-               List<string> keysList = getList("BaseReminderMinutesBefore");
-                return keysList;                
+                return getList("BaseReminderMinutesBefore");
             }
         }
 

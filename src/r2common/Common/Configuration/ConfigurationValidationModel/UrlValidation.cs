@@ -30,7 +30,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
             exValidationException = null;
             try
             {
-                Uri webAddressUri = new Uri(valueToValidate);
+                new Uri(valueToValidate);
             }
             catch (UriFormatException ex)
             {
