@@ -354,12 +354,12 @@ namespace Velneto.RISr2.Configuration
         /// <returns>A nullable int containing the current value for the specified configuration </returns>
         public int? getNullableInt(string sCode)
         {
-            var os = getString(sCode);
-            if (String.IsNullOrWhiteSpace(os))
+            var value = getString(sCode);
+            if (String.IsNullOrWhiteSpace(value))
             {
                 return null;
             }
-            return Convert.ToInt32(os);
+            return Convert.ToInt32(value);
         }
 
         public int getInt(string sCode)
@@ -434,7 +434,7 @@ namespace Velneto.RISr2.Configuration
             return pass;
         }
 
-        public string getPassword(string sCode, string bDefault)
+        public string getPassword(string sCode, string sDefault)
         {
             try
             {
@@ -442,7 +442,7 @@ namespace Velneto.RISr2.Configuration
             }
             catch
             {
-                return bDefault;
+                return sDefault;
             }
         }
 

@@ -111,9 +111,9 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
                 Assembly r2db = AppDomain.CurrentDomain.GetAssemblies().Single(assem => assem.GetName().Name == "r2db");
                 Type outerStaticType = r2db.GetType("Velneto.RISr2.DB.DBManager");
                 object o = outerStaticType.GetMethod("getInstance").Invoke(outerStaticType, null);
-                object r2dbdb = outerStaticType.GetMethod("getDBConnection", new Type[]{}).Invoke(o, null);
+                object dbConnection = outerStaticType.GetMethod("getDBConnection", new Type[]{}).Invoke(o, null);
                 Type messagingHandlerType = r2db.GetType("Velneto.RISr2.DB.Messaging.TransactionHandler");
-                object[] args = new object[] {r2dbdb};
+                object[] args = new object[] {dbConnection};
                 var instance = Activator.CreateInstance(messagingHandlerType, args);
                 Type lookupTableType = r2db.GetType("Velneto.RISr2.DB.Lookup.LookupTableManager");
                 object[] args2 = new object[] {instance};
