@@ -332,9 +332,9 @@ namespace Velneto.RISr2.Configuration
         /// within the specified configuration profile.
         /// </summary>
         /// <param name="sCode">The configuration code to retrieve</param>
-        /// <param name="sDefault">The value to return if the configuration code is not found.</param>
+        /// <param name="cDefault">The value to return if the configuration code is not found.</param>
         /// <returns>The string of the current value for the specified configuration</returns>
-        public char getChar(string sCode, char sDefault)
+        public char getChar(string sCode, char cDefault)
         {
             try
             {
@@ -342,7 +342,7 @@ namespace Velneto.RISr2.Configuration
             }
             catch
             {
-                return sDefault;
+                return cDefault;
             }
         }
 
