@@ -50,5 +50,33 @@ namespace Velneto.RISr2.Configuration.Tests
             Assert.Throws<ConfigurationSchemaValidationException>(() => Lookup("r2a_CertificateSetting", "Station", "StationId"));
             Assert.Throws<ConfigurationSchemaValidationException>(() => Lookup("r2a_CertificateSetting", "StationCertificate", "Station"));
         }
+
+        [Fact]
+        public void WithoutADataStoreTheDatasetIsASchemaError()
+        {
+            // A fresh domain in which neither r2ds nor r2db has been loaded.
+            AppDomain domain = AppDomain.CreateDomain("WithoutADataStore", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(LookupWithoutADataStore);
+                Assert.Contains("DataSet 'r2a_CertificateSetting' does not exist.", (string)domain.GetData("message"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        private static void LookupWithoutADataStore()
+        {
+            try
+            {
+                Lookup("r2a_CertificateSetting", "StationCertificate", "StationId");
+            }
+            catch (ConfigurationSchemaValidationException ex)
+            {
+                AppDomain.CurrentDomain.SetData("message", ex.Message);
+            }
+        }
     }
 }

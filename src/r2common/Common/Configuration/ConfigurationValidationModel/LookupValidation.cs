@@ -123,7 +123,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
             }
             
 
-            if (!(LookupDataset.Tables.Count > 0))
+            if (LookupDataset == null || !(LookupDataset.Tables.Count > 0))
             {
                 throw new ConfigurationSchemaValidationException("DataSet '" + DatasetName + "' does not exist.");
             }
