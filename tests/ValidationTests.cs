@@ -126,6 +126,7 @@ namespace Velneto.RISr2.Configuration.Tests
             Assert.True(IsValid("UrlValidation", "", "http://localhost:2260/r2ws/Service.asmx"));
             Assert.False(IsValid("UrlValidation", "", "r2ws/Service.asmx", out Exception ex));
             Assert.IsType<UrlValidationException>(ex);
+            Assert.Same(ex, new UrlValidation().GetException("Invalid URI", ex).InnerException);
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
 
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new ColorValidationException(message);
+            return new ColorValidationException(message, ex);
         }
 
         #endregion

@@ -26,7 +26,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
 
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new IpValidationException(message);
+            return new IpValidationException(message, ex);
         }
 
         #endregion

@@ -14,7 +14,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
 
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new PasswordValidationException(message);
+            return new PasswordValidationException(message, ex);
         }
 
         #endregion

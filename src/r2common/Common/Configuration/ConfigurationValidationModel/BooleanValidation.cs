@@ -47,7 +47,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         /// <returns>Validation exception.</returns>
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new BooleanValidationException(message);
+            return new BooleanValidationException(message, ex);
         }
     }
 }

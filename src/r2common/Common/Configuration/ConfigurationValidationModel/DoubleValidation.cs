@@ -119,7 +119,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         /// <returns>Validation exception.</returns>
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new DoubleValidationException(message);
+            return new DoubleValidationException(message, ex);
         }
     }
 }

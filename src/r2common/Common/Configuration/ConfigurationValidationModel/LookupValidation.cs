@@ -209,7 +209,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         /// <returns>Validation exception.</returns>
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new LookupValidationException(message);
+            return new LookupValidationException(message, ex);
         }
     }
 }

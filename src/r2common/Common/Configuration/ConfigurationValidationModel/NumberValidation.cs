@@ -124,7 +124,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         /// <returns>Validation exception.</returns>
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new NumberValidationException(message);
+            return new NumberValidationException(message, ex);
         }
     }
 }

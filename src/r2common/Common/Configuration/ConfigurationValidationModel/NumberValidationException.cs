@@ -21,6 +21,6 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         /// </summary>
         /// <param name="message">Exception message.</param>
         /// <param name="innerException">Inner exception.</param>
-        public NumberValidationException(string message, ConfigurationValidationException innerException) : base(message, innerException) { }
+        public NumberValidationException(string message, Exception innerException) : base(message, innerException) { }
     }
 }

@@ -29,7 +29,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         /// <returns>Validation exception.</returns>
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new PositiveNumberValidationException(message);
+            return new PositiveNumberValidationException(message, ex);
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         /// <returns>Validation exception.</returns>
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new PredefinedValuesValidationException(message);
+            return new PredefinedValuesValidationException(message, ex);
         }
     }
 }

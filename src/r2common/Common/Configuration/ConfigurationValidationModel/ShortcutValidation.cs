@@ -61,7 +61,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         /// <returns>Validation exception.</returns>
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new ShortcutValidationException(message);
+            return new ShortcutValidationException(message, ex);
         }
     }
 }

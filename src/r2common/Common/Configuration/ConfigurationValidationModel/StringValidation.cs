@@ -151,7 +151,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         /// <returns>Validation exception.</returns>
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new StringValidationException(message);
+            return new StringValidationException(message, ex);
         }
     }
 }

@@ -49,7 +49,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
         /// <returns>Validation exception.</returns>
         public override ConfigurationValidationException GetException(string message, Exception ex = null)
         {
-            return new UrlValidationException(message);
+            return new UrlValidationException(message, ex);
         }
 
     }
