@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using Velneto.RISr2.Configuration.ConfigurationValidationModel;
 using Velneto.RISr2.Configuration.ConfigurationValidationModel.Factory;
 using Velneto.RISr2.Datastore;
@@ -40,6 +41,19 @@ namespace Velneto.RISr2.Configuration.Tests
             Assert.True(validation.Validate("CN=ct01.ris.example", out Exception ex));
             Assert.False(validation.Validate("CT01", out ex));
             Assert.IsType<LookupValidationException>(ex);
+        }
+
+        [Fact]
+        public void TableWithoutAPrimaryKeyIsScanned()
+        {
+            DataSet dataset = new DataSet("r2a_CertificateSetting");
+            dataset.Tables.Add("StationCertificate").Columns.Add("StationId");
+            dataset.Tables[0].Rows.Add("MR01");
+            LookupValidation validation = new LookupValidation { DatasetName = "r2a_CertificateSetting", DataTableName = "StationCertificate",
+                ColumnName = "StationId", LookupDataset = dataset };
+
+            Assert.True(validation.Validate("MR01", out Exception ex));
+            Assert.False(validation.Validate("XA01", out ex));
         }
 
         [Fact]

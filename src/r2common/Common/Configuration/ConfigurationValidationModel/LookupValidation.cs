@@ -156,7 +156,7 @@ namespace Velneto.RISr2.Configuration.ConfigurationValidationModel
                 return true;
             }
 
-            if (LookupDataset.Tables[DataTableName].PrimaryKey[0].ColumnName == ColumnName)
+            if (LookupDataset.Tables[DataTableName].PrimaryKey.Length == 1 && LookupDataset.Tables[DataTableName].PrimaryKey[0].ColumnName == ColumnName)
             {
                 try
                 {
